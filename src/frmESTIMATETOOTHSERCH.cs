@@ -1081,7 +1081,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "17";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下８";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下第３大臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下第３大臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1099,7 +1099,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "18";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下７";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下第２大臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下第２大臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1117,7 +1117,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "19";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下６";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下第１大臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下第１大臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1136,7 +1136,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "20";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下５";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下第２小臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下第２小臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1154,7 +1154,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "21";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下４";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下第１小臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下第１小臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1172,7 +1172,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "22";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下３";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下犬歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下犬歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1190,7 +1190,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "23";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下２";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下側切歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下側切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1208,7 +1208,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "24";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下１";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下中切歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下中切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1226,7 +1226,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "25";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下１";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下中切歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下中切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1244,7 +1244,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "26";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下２";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下側切歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下側切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1262,7 +1262,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "27";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下３";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下犬歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下犬歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1280,7 +1280,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "28";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下４";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下第１小臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下第１小臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1298,7 +1298,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "29";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下５";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下第２小臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下第２小臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1316,7 +1316,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "30";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下６";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下第１大臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下第１大臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1334,7 +1334,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "31";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下７";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下第２大臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下第２大臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1352,7 +1352,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "32";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下８";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下第３大臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下第３大臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1546,7 +1546,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "43";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下Ｅ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下第２乳臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下第２乳臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1563,7 +1563,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "44";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下Ｄ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下第１乳臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下第１乳臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1581,7 +1581,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "45";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下Ｃ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下乳犬歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下乳犬歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1598,7 +1598,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] = "46";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下Ｂ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下乳側切歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下乳側切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1615,7 +1615,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "47";
 			frmESTIMATE1.dataGrid1[cr,1] =  "左下Ａ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "右下乳中切歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "左下乳中切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1632,7 +1632,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] = "48";
 			frmESTIMATE1.dataGrid1[cr,1] = "右下Ａ";
-			frmESTIMATE1.dataGrid1[cr,2] = "左下乳中切歯";
+			frmESTIMATE1.dataGrid1[cr,2] = "右下乳中切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1649,7 +1649,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] = "49";
 			frmESTIMATE1.dataGrid1[cr,1] = "右下Ｂ";
-			frmESTIMATE1.dataGrid1[cr,2] = "左下乳側切歯";
+			frmESTIMATE1.dataGrid1[cr,2] = "右下乳側切歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1666,7 +1666,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "50";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下Ｃ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下乳犬歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下乳犬歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1683,7 +1683,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "51";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下Ｄ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下第１乳臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下第１乳臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{
@@ -1700,7 +1700,7 @@ namespace DENTAC2004
 			
 			frmESTIMATE1.dataGrid1[cr,0] =  "52";
 			frmESTIMATE1.dataGrid1[cr,1] =  "右下Ｅ";
-			frmESTIMATE1.dataGrid1[cr,2] =  "左下第２乳臼歯";
+			frmESTIMATE1.dataGrid1[cr,2] =  "右下第２乳臼歯";
 			//表示位置を一番上にする
 			if (cr >=0)
 			{

@@ -1128,7 +1128,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "17";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下８";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下第３大臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下第３大臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1141,7 +1141,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "18";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下７";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下第２大臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下第２大臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1154,7 +1154,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "19";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下６";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下第１大臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下第１大臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1167,7 +1167,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "20";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下５";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下第２小臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下第２小臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1181,7 +1181,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "21";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下４";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下第１小臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下第１小臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1195,7 +1195,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "22";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下３";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下犬歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下犬歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1209,7 +1209,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "23";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下２";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下側切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下側切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1222,7 +1222,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "24";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下１";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下中切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下中切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1235,7 +1235,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "25";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下１";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下中切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下中切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1248,7 +1248,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "26";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下２";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下側切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下側切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1261,7 +1261,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "27";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下３";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下犬歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下犬歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1274,7 +1274,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "28";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下４";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下第１小臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下第１小臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1288,7 +1288,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "29";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下５";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下第２小臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下第２小臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1301,7 +1301,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "30";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下６";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下第１大臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下第１大臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1314,7 +1314,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "31";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下７";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下第２大臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下第２大臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1327,7 +1327,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "32";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下８";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下第３大臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下第３大臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1470,7 +1470,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "43";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下Ｅ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下第２乳臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下第２乳臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1483,7 +1483,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "44";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下Ｄ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下第１乳臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下第１乳臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1496,7 +1496,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "45";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下Ｃ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下乳犬歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下乳犬歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1509,7 +1509,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "46";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下Ｂ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下乳側切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下乳側切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1522,7 +1522,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "47";
 			frmPLAN1.dataGrid1[selectedRow,1] = "左下Ａ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "右下乳中切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "左下乳中切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1535,7 +1535,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "48";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下Ａ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下乳中切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下乳中切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1548,7 +1548,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "49";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下Ｂ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下乳側切歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下乳側切歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1561,7 +1561,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "50";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下Ｃ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下乳犬歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下乳犬歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1574,7 +1574,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "51";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下Ｄ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下第１乳臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下第１乳臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);
@@ -1587,7 +1587,7 @@ namespace DENTAC2004
 			int selectedRow=frmPLAN1.dataGrid1.CurrentCell.RowNumber;
 			frmPLAN1.dataGrid1[selectedRow,0] = "52";
 			frmPLAN1.dataGrid1[selectedRow,1] = "右下Ｅ";
-			frmPLAN1.dataGrid1[selectedRow,2] = "左下第２乳臼歯";
+			frmPLAN1.dataGrid1[selectedRow,2] = "右下第２乳臼歯";
 			if(selectedRow >= 0)
 			{
 				frmPLAN1.dataGrid1.NavigateTo(0,null);

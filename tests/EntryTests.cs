@@ -19,13 +19,13 @@ public class EntryTests : Screen
 		frmESTIMATE estimate = Open<frmESTIMATE>("btnESTIMATE");
 		DataGrid grid = estimate.dataGrid1;
 		grid.CurrentCell = new DataGridCell(0, 1);
-		Click(estimate.frmESTIMATETOOTHSERCH1, "btn右上8");
+		Click(estimate.frmESTIMATETOOTHSERCH1, "btn左下8");
 		Pick(grid, 3, estimate.frmESTIMATETREATMENTSERCH1, 0);
 		Pick(grid, 5, estimate.frmESTIMATEPATIENTSERCH1, 0);
 		Pick(grid, 7, estimate.frmESTIMATESTAFFSERCH1, 0);
 		grid[0, 8] = "2026/12/14";
 		Click(estimate, "btnUpdate");
-		Assert.Equal(new[] { "01|右上８|右上第３大臼歯|抜歯|5000|1|患者一|スタッフ1|2026/12/14|1" }, Rows(Open<frmESTIMATE>("btnESTIMATE")));
+		Assert.Equal(new[] { "17|左下８|左下第３大臼歯|抜歯|5000|1|患者一|スタッフ1|2026/12/14|1" }, Rows(Open<frmESTIMATE>("btnESTIMATE")));
 	}
 
 	[Fact]
@@ -43,7 +43,7 @@ public class EntryTests : Screen
 		Pick(grid, 7, plan.frmPLANSTAFFSERCH1, 0);
 		grid[0, 8] = "2026/12/14";
 		Click(plan, "btnUpdate");
-		Assert.Equal(new[] { "43|左下Ｅ|右下第２乳臼歯|CR充填|完了|1|患者一|スタッフ1|2026/12/14|1" }, Rows(Open<frmPLAN>("btnSTATUSPLANINPUT")));
+		Assert.Equal(new[] { "43|左下Ｅ|左下第２乳臼歯|CR充填|完了|1|患者一|スタッフ1|2026/12/14|1" }, Rows(Open<frmPLAN>("btnSTATUSPLANINPUT")));
 	}
 
 	[Fact]
