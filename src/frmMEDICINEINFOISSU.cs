@@ -146,25 +146,7 @@ public class frmMEDICINEINFOISSU : Form
 
 	private void btnEnd_Click(object sender, EventArgs e)
 	{
-		base.BindingContext[dsfrmMEDICINEINFOISSU1, "MEDICINEINFOISSU"].EndCurrentEdit();
-		DataSet changes = dsfrmMEDICINEINFOISSU1.GetChanges(DataRowState.Modified);
-		DataSet changes2 = dsfrmMEDICINEINFOISSU1.GetChanges(DataRowState.Added);
-		DataSet changes3 = dsfrmMEDICINEINFOISSU1.GetChanges(DataRowState.Deleted);
-		if ((changes == null) & (changes2 == null) & (changes3 == null))
-		{
-			Close();
-			return;
-		}
-		DialogResult dialogResult = MessageBox.Show("編集結果が保存されていません。\n保存して終了しますか？", "データ更新", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-		if (dialogResult == DialogResult.Yes)
-		{
-			btnUpdate_Click(sender, e);
-			Close();
-		}
-		else if (dialogResult == DialogResult.No)
-		{
-			Close();
-		}
+		UnsavedEdits.Close(this, dsfrmMEDICINEINFOISSU1, "MEDICINEINFOISSU", btnUpdate_Click);
 	}
 
 	private void dataGrid1_CurrentCellChanged(object sender, EventArgs e)

@@ -127,24 +127,6 @@ public class frmPATIENT : Form
 
 	private void btnEnd_Click(object sender, EventArgs e)
 	{
-		base.BindingContext[dsfrmPATIENT1, "PATIENT"].EndCurrentEdit();
-		DataSet changes = dsfrmPATIENT1.GetChanges(DataRowState.Modified);
-		DataSet changes2 = dsfrmPATIENT1.GetChanges(DataRowState.Added);
-		DataSet changes3 = dsfrmPATIENT1.GetChanges(DataRowState.Deleted);
-		if ((changes == null) & (changes2 == null) & (changes3 == null))
-		{
-			Close();
-			return;
-		}
-		DialogResult dialogResult = MessageBox.Show("編集結果が保存されていません。\n保存して終了しますか？", "データ更新", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-		if (dialogResult == DialogResult.Yes)
-		{
-			btnUpdate_Click(sender, e);
-			Close();
-		}
-		else if (dialogResult == DialogResult.No)
-		{
-			Close();
-		}
+		UnsavedEdits.Close(this, dsfrmPATIENT1, "PATIENT", btnUpdate_Click);
 	}
 }

@@ -150,25 +150,7 @@ public class frmPLAN : Form
 
 	private void btnEnd_Click(object sender, EventArgs e)
 	{
-		base.BindingContext[dsfrmPLAN1, "PLAN"].EndCurrentEdit();
-		DataSet changes = dsfrmPLAN1.GetChanges(DataRowState.Modified);
-		DataSet changes2 = dsfrmPLAN1.GetChanges(DataRowState.Added);
-		DataSet changes3 = dsfrmPLAN1.GetChanges(DataRowState.Deleted);
-		if ((changes == null) & (changes2 == null) & (changes3 == null))
-		{
-			Close();
-			return;
-		}
-		DialogResult dialogResult = MessageBox.Show("編集結果が保存されていません。\n保存して終了しますか？", "データ更新", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-		if (dialogResult == DialogResult.Yes)
-		{
-			btnUpdate_Click(sender, e);
-			Close();
-		}
-		else if (dialogResult == DialogResult.No)
-		{
-			Close();
-		}
+		UnsavedEdits.Close(this, dsfrmPLAN1, "PLAN", btnUpdate_Click);
 	}
 
 	private void dataGrid1_CurrentCellChanged(object sender, EventArgs e)

@@ -121,24 +121,6 @@ public class frmTOOTH : Form
 
 	private void btnEnd_Click(object sender, EventArgs e)
 	{
-		base.BindingContext[dsfrmTOOTH1, "TOOTH"].EndCurrentEdit();
-		DataSet changes = dsfrmTOOTH1.GetChanges(DataRowState.Modified);
-		DataSet changes2 = dsfrmTOOTH1.GetChanges(DataRowState.Added);
-		DataSet changes3 = dsfrmTOOTH1.GetChanges(DataRowState.Deleted);
-		if ((changes == null) & (changes2 == null) & (changes3 == null))
-		{
-			Close();
-			return;
-		}
-		DialogResult dialogResult = MessageBox.Show("編集結果が保存されていません。\n保存して終了しますか？", "データ更新", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-		if (dialogResult == DialogResult.Yes)
-		{
-			btnUpdate_Click(sender, e);
-			Close();
-		}
-		else if (dialogResult == DialogResult.No)
-		{
-			Close();
-		}
+		UnsavedEdits.Close(this, dsfrmTOOTH1, "TOOTH", btnUpdate_Click);
 	}
 }

@@ -123,24 +123,6 @@ public class frmTREATMENT : Form
 
 	private void btnEnd_Click(object sender, EventArgs e)
 	{
-		base.BindingContext[dsfrmTREATMENT1, "TREATMENT"].EndCurrentEdit();
-		DataSet changes = dsfrmTREATMENT1.GetChanges(DataRowState.Modified);
-		DataSet changes2 = dsfrmTREATMENT1.GetChanges(DataRowState.Added);
-		DataSet changes3 = dsfrmTREATMENT1.GetChanges(DataRowState.Deleted);
-		if ((changes == null) & (changes2 == null) & (changes3 == null))
-		{
-			Close();
-			return;
-		}
-		DialogResult dialogResult = MessageBox.Show("編集結果が保存されていません。\n保存して終了しますか？", "データ更新", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-		if (dialogResult == DialogResult.Yes)
-		{
-			btnUpdate_Click(sender, e);
-			Close();
-		}
-		else if (dialogResult == DialogResult.No)
-		{
-			Close();
-		}
+		UnsavedEdits.Close(this, dsfrmTREATMENT1, "TREATMENT", btnUpdate_Click);
 	}
 }

@@ -121,24 +121,6 @@ public class frmUNIT : Form
 
 	private void btnEnd_Click(object sender, EventArgs e)
 	{
-		base.BindingContext[dsfrmUNIT1, "UNIT"].EndCurrentEdit();
-		DataSet changes = dsfrmUNIT1.GetChanges(DataRowState.Modified);
-		DataSet changes2 = dsfrmUNIT1.GetChanges(DataRowState.Added);
-		DataSet changes3 = dsfrmUNIT1.GetChanges(DataRowState.Deleted);
-		if ((changes == null) & (changes2 == null) & (changes3 == null))
-		{
-			Close();
-			return;
-		}
-		DialogResult dialogResult = MessageBox.Show("編集結果が保存されていません。\n保存して終了しますか？", "データ更新", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-		if (dialogResult == DialogResult.Yes)
-		{
-			btnUpdate_Click(sender, e);
-			Close();
-		}
-		else if (dialogResult == DialogResult.No)
-		{
-			Close();
-		}
+		UnsavedEdits.Close(this, dsfrmUNIT1, "UNIT", btnUpdate_Click);
 	}
 }

@@ -121,24 +121,6 @@ public class frmYOYAKUMOKUTEKI : Form
 
 	private void btnEnd_Click(object sender, EventArgs e)
 	{
-		base.BindingContext[dsfrmYOYAKUMOKUTEKI1, "YOYAKUMOKUTEKI"].EndCurrentEdit();
-		DataSet changes = dsfrmYOYAKUMOKUTEKI1.GetChanges(DataRowState.Modified);
-		DataSet changes2 = dsfrmYOYAKUMOKUTEKI1.GetChanges(DataRowState.Added);
-		DataSet changes3 = dsfrmYOYAKUMOKUTEKI1.GetChanges(DataRowState.Deleted);
-		if ((changes == null) & (changes2 == null) & (changes3 == null))
-		{
-			Close();
-			return;
-		}
-		DialogResult dialogResult = MessageBox.Show("編集結果が保存されていません。\n保存して終了しますか？", "データ更新", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
-		if (dialogResult == DialogResult.Yes)
-		{
-			btnUpdate_Click(sender, e);
-			Close();
-		}
-		else if (dialogResult == DialogResult.No)
-		{
-			Close();
-		}
+		UnsavedEdits.Close(this, dsfrmYOYAKUMOKUTEKI1, "YOYAKUMOKUTEKI", btnUpdate_Click);
 	}
 }
